@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ChangeSceneA : MonoBehaviour
+{
+    public ChangeSceneA()
+    {
+        timer = 10f;
+    }
+
+    public virtual void Update()
+    {
+        timer -= Time.deltaTime;
+        // Fires once the ten seconds run out; a long frame can overshoot below zero, hence
+        // not-greater-than.
+        if (!(timer > 0))
+            Application.LoadLevel("BscreenA");
+    }
+
+    public virtual void Main()
+    {
+    }
+}

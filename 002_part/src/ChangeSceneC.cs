@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ChangeSceneC : MonoBehaviour
+{
+    public ChangeSceneC()
+    {
+        timer = 10f;
+    }
+
+    public virtual void Update()
+    {
+        timer -= Time.deltaTime;
+        // Checks not-greater-than rather than equality, because time is subtracted in uneven
+        // per-frame steps.
+        if (!(timer > 0))
+            Application.LoadLevel("BscreenB");
+    }
+
+    public virtual void Main()
+    {
+    }
+}

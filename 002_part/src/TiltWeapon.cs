@@ -1,0 +1,57 @@
+using System;
+using ControlFreak2;
+using UnityEngine;
+
+[Serializable]
+public partial class TiltWeapon : MonoBehaviour
+{
+    public TiltWeapon()
+    {
+        smooth = 4f;
+        tiltAngle = 5f;
+    }
+
+    public virtual void Update()
+    {
+        // Stops all tilting while the cursor is unlocked, freezing the weapon's current rotation.
+        if (CFCursor.lockState == CursorLockMode.None)
+            return;
+        if (on)
+        {
+            // Negated so the tilt leans against the horizontal look; with tiltAngle 5, an axis of
+            // 1 gives minus five degrees on both y and z.
+            var num = -CF2Input.GetAxis("Mouse X") * tiltAngle;
+            var b = Quaternion.Euler(0f, num, num);
+            // Slerp factor is delta times smooth, about 0.067 at 60 frames per second, easing
+            // toward the target.
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, b,
+                Time.deltaTime * smooth);
+        }
+        else
+        {
+            var b2 = Quaternion.Euler(0f, 0f, 0f);
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, b2,
+                Time.deltaTime * smooth);
+        }
+
+        // This second blend pulls toward a pitch-only target, so each frame ends nearer it than
+        // the yaw-and-roll one.
+        if (on)
+        {
+            var num2 = CF2Input.GetAxis("Mouse Y") * tiltAngle;
+            var b3 = Quaternion.Euler(num2, 0f, 0f);
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, b3,
+                Time.deltaTime * smooth);
+        }
+        else
+        {
+            var b4 = Quaternion.Euler(0f, 0f, 0f);
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, b4,
+                Time.deltaTime * smooth);
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}
