@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeDragout : MonoBehaviour
 {
+    public float timer;
+
     public ChangeDragout()
     {
         timer = 10f;

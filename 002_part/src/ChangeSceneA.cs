@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneA : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneA()
     {
         timer = 10f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneB : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneB()
     {
         timer = 10f;

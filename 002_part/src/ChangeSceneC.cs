@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneC : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneC()
     {
         timer = 10f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneD : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneD()
     {
         timer = 10f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneE : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneE()
     {
         timer = 10f;

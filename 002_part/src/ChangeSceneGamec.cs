@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneGamec : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneGamec()
     {
         timer = 10f;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneH : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneH()
     {
         timer = 10f;

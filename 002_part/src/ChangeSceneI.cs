@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneI : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneI()
     {
         timer = 10f;

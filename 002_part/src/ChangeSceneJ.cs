@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChangeSceneJ : MonoBehaviour
 {
+    public float timer;
+
     public ChangeSceneJ()
     {
         timer = 10f;

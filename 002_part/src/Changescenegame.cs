@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Changescenegame : MonoBehaviour
 {
+    public float timer;
+
     public Changescenegame()
     {
         timer = 10f;

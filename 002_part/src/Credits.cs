@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Credits : MonoBehaviour
 {
+    public float timer;
+
     public Credits()
     {
         timer = 10f;

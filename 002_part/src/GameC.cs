@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class GameC : MonoBehaviour
 {
+    public float timer;
+
     public GameC()
     {
         timer = 10f;
