@@ -81,7 +81,13 @@ public class JobTests
         Assert.True(leaned.x > 0f && leaned.y == 0f && leaned.z == 0f, leaned.ToString());
 
         weapon = Tilted(CursorLockMode.Locked, 1f, 1f);
+        for (var frame = 0; frame < 500; frame++)
+            weapon.Update();
         leaned = weapon.transform.localRotation;
+        var full = Quaternion.Euler(5f, -5f, -5f);
+        Assert.Equal(full.x, leaned.x, 4);
+        Assert.Equal(full.y, leaned.y, 4);
+        Assert.Equal(full.z, leaned.z, 4);
         weapon.on = false;
         weapon.Update();
         var eased = weapon.transform.localRotation;

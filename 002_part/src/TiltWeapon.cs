@@ -23,9 +23,9 @@ public partial class TiltWeapon : MonoBehaviour
         if (on)
         {
             // Negated so the tilt leans against the horizontal look; with tiltAngle 5, an axis of
-            // 1 gives minus five degrees on both y and z.
+            // 1 gives minus five degrees on both y and z, beside the pitch from the vertical look.
             var num = -CF2Input.GetAxis("Mouse X") * tiltAngle;
-            var b = Quaternion.Euler(0f, num, num);
+            var b = Quaternion.Euler(CF2Input.GetAxis("Mouse Y") * tiltAngle, num, num);
             // Slerp factor is delta times smooth, about 0.067 at 60 frames per second, easing
             // toward the target.
             transform.localRotation = Quaternion.Slerp(transform.localRotation, b,
@@ -38,12 +38,12 @@ public partial class TiltWeapon : MonoBehaviour
                 Time.deltaTime * smooth);
         }
 
-        // This second blend pulls toward a pitch-only target, so each frame ends nearer it than
-        // the yaw-and-roll one.
+        // This second blend pulls toward the same pitch, yaw and roll, so neither undoes the other.
         if (on)
         {
             var num2 = CF2Input.GetAxis("Mouse Y") * tiltAngle;
-            var b3 = Quaternion.Euler(num2, 0f, 0f);
+            var b3 = Quaternion.Euler(num2, -CF2Input.GetAxis("Mouse X") * tiltAngle,
+                -CF2Input.GetAxis("Mouse X") * tiltAngle);
             transform.localRotation = Quaternion.Slerp(transform.localRotation, b3,
                 Time.deltaTime * smooth);
         }
