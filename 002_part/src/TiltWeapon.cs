@@ -24,33 +24,31 @@ public partial class TiltWeapon : MonoBehaviour
         {
             // Negated so the tilt leans against the horizontal look; with tiltAngle 5, an axis of
             // 1 gives minus five degrees on both y and z, beside the pitch from the vertical look.
-            var num = -CF2Input.GetAxis("Mouse X") * tiltAngle;
-            var b = Quaternion.Euler(CF2Input.GetAxis("Mouse Y") * tiltAngle, num, num);
+            var lean = -CF2Input.GetAxis("Mouse X") * tiltAngle;
+            var target = Quaternion.Euler(CF2Input.GetAxis("Mouse Y") * tiltAngle, lean, lean);
             // Slerp factor is delta times smooth, about 0.067 at 60 frames per second, easing
             // toward the target.
-            transform.localRotation = Quaternion.Slerp(transform.localRotation, b,
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, target,
                 Time.deltaTime * smooth);
         }
         else
         {
-            var b2 = Quaternion.Euler(0f, 0f, 0f);
-            transform.localRotation = Quaternion.Slerp(transform.localRotation, b2,
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, Quaternion.identity,
                 Time.deltaTime * smooth);
         }
 
         // This second blend pulls toward the same pitch, yaw and roll, so neither undoes the other.
         if (on)
         {
-            var num2 = CF2Input.GetAxis("Mouse Y") * tiltAngle;
-            var b3 = Quaternion.Euler(num2, -CF2Input.GetAxis("Mouse X") * tiltAngle,
+            var pitch = CF2Input.GetAxis("Mouse Y") * tiltAngle;
+            var target = Quaternion.Euler(pitch, -CF2Input.GetAxis("Mouse X") * tiltAngle,
                 -CF2Input.GetAxis("Mouse X") * tiltAngle);
-            transform.localRotation = Quaternion.Slerp(transform.localRotation, b3,
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, target,
                 Time.deltaTime * smooth);
         }
         else
         {
-            var b4 = Quaternion.Euler(0f, 0f, 0f);
-            transform.localRotation = Quaternion.Slerp(transform.localRotation, b4,
+            transform.localRotation = Quaternion.Slerp(transform.localRotation, Quaternion.identity,
                 Time.deltaTime * smooth);
         }
     }
