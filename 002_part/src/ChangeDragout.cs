@@ -16,7 +16,7 @@ public partial class ChangeDragout : MonoBehaviour
         timer -= Time.deltaTime;
         // Fires on the first frame the countdown reaches zero or below, since a frame's delta
         // rarely lands exactly on zero.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("DragoutBlack");
     }
 

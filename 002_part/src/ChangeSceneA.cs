@@ -15,8 +15,8 @@ public partial class ChangeSceneA : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Fires once the ten seconds run out; a long frame can overshoot below zero, hence
-        // not-greater-than.
-        if (!(timer > 0))
+        // at-or-below.
+        if (timer <= 0)
             Application.LoadLevel("BscreenA");
     }
 

@@ -15,7 +15,7 @@ public partial class ChangeSceneB : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Zero or negative both trigger, so a large frame delta that skips past zero still loads.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("SceneAwake");
     }
 

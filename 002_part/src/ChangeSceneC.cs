@@ -14,9 +14,9 @@ public partial class ChangeSceneC : MonoBehaviour
     public virtual void Update()
     {
         timer -= Time.deltaTime;
-        // Checks not-greater-than rather than equality, because time is subtracted in uneven
+        // Checks at-or-below rather than equality, because time is subtracted in uneven
         // per-frame steps.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("BscreenB");
     }
 

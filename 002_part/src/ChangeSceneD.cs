@@ -15,7 +15,7 @@ public partial class ChangeSceneD : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Overshooting zero on a slow frame still triggers the load.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("GameB");
     }
 

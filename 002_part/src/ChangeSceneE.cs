@@ -16,7 +16,7 @@ public partial class ChangeSceneE : MonoBehaviour
         timer -= Time.deltaTime;
         // Loads after roughly ten seconds of scaled time; with a time scale of zero it never
         // fires.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("Blackbeforelast");
     }
 

@@ -14,8 +14,8 @@ public partial class ChangeSceneGamec : MonoBehaviour
     public virtual void Update()
     {
         timer -= Time.deltaTime;
-        // Not-greater-than catches the frame that pushes the countdown below zero.
-        if (!(timer > 0))
+        // At-or-below catches the frame that pushes the countdown below zero.
+        if (timer <= 0)
             Application.LoadLevel("GameC");
     }
 

@@ -15,7 +15,7 @@ public partial class ChangeSceneH : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Uses scaled time, so pausing via time scale stops the countdown.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("Texts");
     }
 

@@ -15,7 +15,7 @@ public partial class ChangeSceneI : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // The loaded scene replaces this one, ending this countdown with it.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("knock");
     }
 

@@ -15,7 +15,7 @@ public partial class ChangeSceneJ : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Every frame after expiry would call this again if the scene load were delayed.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("MainMenu");
     }
 

@@ -15,7 +15,7 @@ public partial class Changescenegame : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Triggers when the countdown hits or passes zero; the value can go negative first.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("Game");
     }
 

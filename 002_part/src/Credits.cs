@@ -15,7 +15,7 @@ public partial class Credits : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // Loads a scene with this same name after about ten seconds.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("Credits");
     }
 

@@ -15,7 +15,7 @@ public partial class GameC : MonoBehaviour
     {
         timer -= Time.deltaTime;
         // After about ten seconds the countdown falls to zero or below.
-        if (!(timer > 0))
+        if (timer <= 0)
             Application.LoadLevel("Dragout");
     }
 
