@@ -40,9 +40,8 @@ public partial class TiltWeapon : MonoBehaviour
         // This second blend pulls toward the same pitch, yaw and roll, so neither undoes the other.
         if (on)
         {
-            var pitch = CF2Input.GetAxis("Mouse Y") * tiltAngle;
-            var target = Quaternion.Euler(pitch, -CF2Input.GetAxis("Mouse X") * tiltAngle,
-                -CF2Input.GetAxis("Mouse X") * tiltAngle);
+            var lean = -CF2Input.GetAxis("Mouse X") * tiltAngle;
+            var target = Quaternion.Euler(CF2Input.GetAxis("Mouse Y") * tiltAngle, lean, lean);
             transform.localRotation = Quaternion.Slerp(transform.localRotation, target,
                 Time.deltaTime * smooth);
         }
